@@ -1,4 +1,3 @@
-using Privobex;
 using System;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Resources;
-using Privobex;
 
 namespace RemitoNORRIVIO
 {
