@@ -149,7 +149,7 @@ namespace RemitoNORRIVIO
             this.GridViewClientes.GridControl = this.gridControlClientes;
             this.GridViewClientes.Name = "GridViewClientes";
             this.GridViewClientes.OptionsFind.AlwaysVisible = true;
-            this.GridViewClientes.OptionsFind.FindFilterColumns = "Despacho";
+            this.GridViewClientes.OptionsFind.FindFilterColumns = "*";
             this.GridViewClientes.OptionsFind.FindMode = DevExpress.XtraEditors.FindMode.Always;
             this.GridViewClientes.OptionsView.EnableAppearanceEvenRow = true;
             this.GridViewClientes.OptionsView.EnableAppearanceOddRow = true;
