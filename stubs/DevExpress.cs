@@ -81,11 +81,6 @@ namespace DevExpress.XtraGrid
             return keyData != Keys.Enter && base.ProcessDialogKey(keyData);
         }
 
-        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
-        {
-            return e.KeyCode != Keys.Enter && base.ProcessDataGridViewKey(e);
-        }
-
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             e.Cancel = !((GridControl)Parent).Vista.OptionsBehavior.Editable;
