@@ -43,7 +43,7 @@ namespace RemitoNORRIVIO
 					// get this replacement; SQL Server strings are kept exactly as read.
 					Connection = Regex.Replace(Connection, "%ProgramFiles%", tmpProgramFiles, RegexOptions.IgnoreCase);
 				}
-				if (objDatosConexionNet.Equals(""))
+				if (objDatosConexionNet.ConnectionStringNet.Equals(""))
 				{
 					MessageBox.Show("Error Conectando con la Base de Datos \n La cadena de conexión " + Entidad + " no puede estar vacía");
 					Application.ExitThread();
