@@ -44,7 +44,7 @@ namespace RemitoNORRIVIO
             }
             catch (Exception ex)
             {
-                MessageBox.Show("No se han podido leer los datos de la vista V_CARATULA_DESPACHO_MANUAL_ZF. " + ex.Message.ToString());
+                MessageBox.Show("No se han podido leer los datos de la vista V_CARATULA_DESPACHO_MANUAL_ZF. " + ex.Message);
                 return null;
             }
         }

@@ -41,7 +41,7 @@ namespace RemitoNORRIVIO
             {
                 // Any failure here, such as a null cell value, shows the message and closes the
                 // form; parameters already set stay on the report.
-                MessageBox.Show("Hubo un error al cargar los clientes en el reporte" + e.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Hubo un error al cargar los clientes en el reporte" + e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Close();
             }
 

@@ -24,8 +24,8 @@ namespace RemitoNORRIVIO
         private void CargarReporte()
         {
             // The number is saved and printed exactly as typed, without parsing.
-            AppConfigFactory.guardar("NumeroDeBoleta", txtNroDeBoleta.Text.ToString());
-            AgregarParametroReporte(RV, "numeroDeNota", txtNroDeBoleta.Text.ToString());
+            AppConfigFactory.guardar("NumeroDeBoleta", txtNroDeBoleta.Text);
+            AgregarParametroReporte(RV, "numeroDeNota", txtNroDeBoleta.Text);
             if (ckbMostrarFecha.Checked == true)
             {
                 AppConfigFactory.guardar("MostrarFecha", "SI");
