@@ -11,10 +11,9 @@ namespace RemitoNORRIVIO
         public static void guardar(string Clave, string Valor)
         {
             System.Configuration.Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            KeyValueConfigurationCollection confCollection = config.AppSettings.Settings;
             // The key must already exist in appSettings; a missing key makes the indexer return
             // null and this line throws.
-            confCollection[Clave].Value = Valor;
+            config.AppSettings.Settings[Clave].Value = Valor;
             config.Save(ConfigurationSaveMode.Modified);
             // Without this refresh, GetConfig would keep returning the cached value.
             ConfigurationManager.RefreshSection(config.AppSettings.SectionInformation.Name);

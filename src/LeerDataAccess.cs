@@ -54,8 +54,7 @@ namespace RemitoNORRIVIO
 			{
 				// Any failure, including a null result from getDatosConexion, ends here; the user
 				// sees the message and Connection keeps its earlier value.
-				string stackTrace = ex.StackTrace;
-				MessageBox.Show("Error de Conexion.\n Verificar el DataAccessConfig.ini y todas sus ENTIDADES.\n\n" + stackTrace + "\n" + ex.Message);
+				MessageBox.Show("Error de Conexion.\n Verificar el DataAccessConfig.ini y todas sus ENTIDADES.\n\n" + ex.StackTrace + "\n" + ex.Message);
 			}
 		}
 		#endregion

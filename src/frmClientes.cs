@@ -91,8 +91,7 @@ namespace RemitoNORRIVIO
             ReportParameter rp = new ReportParameter();
             rp.Name = NombreParametro;
             rp.Values.Add(Valor);
-            ReportParameter[] rptP = new ReportParameter[] { rp };
-            RV.LocalReport.SetParameters(rptP);
+            RV.LocalReport.SetParameters(new ReportParameter[] { rp });
         }
 
 

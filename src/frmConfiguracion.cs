@@ -26,7 +26,7 @@ namespace RemitoNORRIVIO
             // The number is saved and printed exactly as typed, without parsing.
             AppConfigFactory.guardar("NumeroDeBoleta", txtNroDeBoleta.Text);
             AgregarParametroReporte(RV, "numeroDeNota", txtNroDeBoleta.Text);
-            if (ckbMostrarFecha.Checked == true)
+            if (ckbMostrarFecha.Checked)
             {
                 AppConfigFactory.guardar("MostrarFecha", "SI");
                 // The date is taken when saving, in the current culture's short format.
@@ -63,8 +63,7 @@ namespace RemitoNORRIVIO
             ReportParameter rp = new ReportParameter();
             rp.Name = NombreParametro;
             rp.Values.Add(Valor);
-            ReportParameter[] rptP = new ReportParameter[] { rp };
-            RV.LocalReport.SetParameters(rptP);
+            RV.LocalReport.SetParameters(new ReportParameter[] { rp });
         }
 
         private void frmConfiguracion_KeyDown(object sender, KeyEventArgs e)
