@@ -10,9 +10,9 @@ namespace RemitoNORRIVIO
 
         private ReportViewer RV;
 
-        public frmConfiguracion(ReportViewer _rvs)
+        public frmConfiguracion(ReportViewer Reporte)
         {
-            this.RV = _rvs;
+            this.RV = Reporte;
             InitializeComponent();
         }
 
